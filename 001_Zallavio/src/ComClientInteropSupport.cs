@@ -1,0 +1,14 @@
+using Zallavio.RapidSpell;
+
+public class ComClientInteropSupport
+{
+    internal static string keyValue;
+
+    public string Key
+    {
+        set
+        {
+            keyValue = value;
+        }
+    }
+}

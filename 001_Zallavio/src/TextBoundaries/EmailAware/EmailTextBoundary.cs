@@ -1,0 +1,149 @@
+#nullable enable
+
+using Zallavio.RapidSpell.FrameWorkSpecific;
+using System;
+
+namespace TextBoundaries.EmailAware
+{
+    /// <summary>
+    /// Wraps another splitter and passes calls to it. When detection is on, a run that contains
+    /// "x@y" or a dot between non-space characters is returned as one word.
+    /// </summary>
+    class EmailTextBoundary : SimpleTextBoundary
+    {
+        SimpleTextBoundary _childStb;
+        string _text;
+        /// <summary>
+        /// Despite the name, this flag turns e-mail and dotted-name detection on or off.
+        /// </summary>
+        bool _doXML;
+
+        public EmailTextBoundary(SimpleTextBoundary childStb)
+        {
+            this._childStb = childStb;
+        }
+        public EmailTextBoundary(SimpleTextBoundary childStb, bool doXML)
+        {
+            this._childStb = childStb;
+            this._doXML = doXML;
+        }
+
+        public void SetDetectEmails(bool doXML)
+        {
+            this._doXML = doXML;
+        }
+
+        public bool GetDetectEmails()
+        {
+            return _doXML;
+        }
+
+        /// <summary>
+        /// The wrapper keeps its own copy of the text so it can look at characters, and the child
+        /// gets the same text so the offsets of both stay aligned.
+        /// </summary>
+        public override void SetText(string text)
+        {
+            this._text = text;
+            _childStb.SetText(text);
+        }
+        public override int Last()
+        {
+            return _childStb.Last();
+        }
+        public override int Following(int i)
+        {
+            if (_doXML && i < _text.Length && Char.IsLetter(_text[i]))
+            {
+                return NextEmailBoundary(i);
+            }
+            else
+            {
+                return _childStb.Following(i);
+            }
+        }
+        /// <summary>
+        /// Steps through child boundaries until whitespace is reached. An '@' with a non-space
+        /// character after it makes the whole run one word, otherwise the child's single next
+        /// boundary is used.
+        /// </summary>
+        public int NextEmailBoundary(int i)
+        {
+            int x = i;
+            bool emailFound = false;
+            // When x is the last index, _text[x+1] throws an exception, so this depends on the
+            // child never returning a boundary at the last index.
+            while (x+1 <= _text.Length && ((isEmailChar(_text[x]) && !isEmailChar(_text[x+1])) || !Char.IsWhiteSpace(_text[x])))
+            {
+                if(_text[x] == '@' && !Char.IsWhiteSpace(_text[x+1]))
+                {
+                    emailFound = true;
+                }
+                x = _childStb.Following(x);
+            }
+            if (emailFound)
+            {
+                return x;
+            }else
+            {
+                return _childStb.Following(i);
+            }
+        }
+        /// <summary>
+        /// Steps back through non-whitespace runs. Finding an '@' returns the start of the run, and
+        /// finding only a dot reruns the search from the end of that run so that the start is
+        /// aligned.
+        /// </summary>
+        public int PreviousEmailBoundary(int i)
+        {
+            int x = i;
+            bool emailFound = false;
+            bool urlFound = false;
+            while (x > 0 && x < _text.Length - 1 && 
+                ((!Char.IsWhiteSpace(_text[x + 1]) && isEmailChar(_text[x]) && (!isEmailChar(_text[x - 1]) && !Char.IsWhiteSpace(_text[x - 1]))) 
+                || ( !Char.IsWhiteSpace(_text[x]) && (!Char.IsWhiteSpace(_text[x - 1]) || isEmailChar(_text[x - 1])))))
+            {
+                if (_text[x] == '@' && !Char.IsWhiteSpace(_text[x - 1]))
+                {
+                    emailFound = true;
+                }
+                if (_text[x] == '.' && !Char.IsWhiteSpace(_text[x - 1]) && !Char.IsWhiteSpace(_text[x + 1]))
+                {
+                    urlFound = true;
+                }
+                x = _childStb.Preceding(x);
+            }
+            if (emailFound)
+            {
+                return x;
+            }
+            else if (urlFound)
+            {
+                return PreviousEmailBoundary(NextEmailBoundary(x));
+            }
+            else
+            {
+                return _childStb.Preceding(i);
+            }
+        }
+        private bool isEmailChar(char c)
+        {
+            return c =='@' || c== '.';
+        }
+        public override int Preceding(int i)
+        {
+            if (_doXML && i < _text.Length && Char.IsLetter(_text[i]))
+            {
+                return PreviousEmailBoundary(i);
+            }
+            else
+            {
+                return _childStb.Preceding(i);
+            }
+        }
+        public override bool IsBoundary(int i)
+        {
+            return _childStb.IsBoundary(i);
+        }
+    }
+}
