@@ -4,12 +4,6 @@ namespace Concurrency {
 
         private static Zallavio.RapidSpell.LanguageType currentLanguage;
 
-        private static bool isInitialized;
-
-        private static object primaryLock = new object();
-
-        private static object secondaryLock = new object();
-
         public static string CorrectEnglishText(string text) {
             return CorrectText(text, Zallavio.RapidSpell.LanguageType.ENGLISH);
         }

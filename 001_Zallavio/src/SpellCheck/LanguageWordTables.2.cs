@@ -9,7 +9,7 @@ namespace SpellCheck
 		/// Every call starts from an empty Hashtable, so calling it twice with the same language
 		/// gives the same contents, and switching language never leaves entries from the previous
 		/// set behind. The whole body runs under dictionaryLock, so two calls never fill a table at
-		/// the same time. currentLanguage and nGEdsaWw9 are written only after every entry of the
+		/// the same time. currentLanguage and reloadPending are written only after every entry of the
 		/// chosen set has been added.
 		/// </summary>
 		private static void BuildCorrectionTable(Zallavio.RapidSpell.LanguageType language)
@@ -896,12 +896,12 @@ namespace SpellCheck
 				// This line is reached only after the last Add of the chosen set succeeds. If any
 				// Add throws, the lock statement still releases dictionaryLock on the way out, but
 				// correctionTable is left holding part of the new set. In that case
-				// currentLanguage and nGEdsaWw9 keep their previous values.
+				// currentLanguage and reloadPending keep their previous values.
 				currentLanguage = language;
 				// The flag is cleared last and inside the lock, so it changes only when the whole
 				// set was added. Clearing it before the Add calls would clear it even on a run
 				// that throws partway.
-				nGEdsaWw9 = false;
+				reloadPending = false;
 			}
 		}
 	}

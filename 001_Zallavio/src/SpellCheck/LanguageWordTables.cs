@@ -16,7 +16,7 @@ namespace SpellCheck
                 // Reloads before any lookup when the language differs or a reload is pending, so
                 // the table always matches f; this runs even for a null word.
                 if (reloadPending || currentLanguage != f)
-                    LoadLanguageTable(f);
+                    BuildCorrectionTable(f);
 
                 // A null word gives an empty string.
                 if (e == null) return "";

@@ -56,7 +56,7 @@ namespace SpellCheckBridge
             string toAppend;
             string suggestionMenuOpeningStyle;
             BadWord badWord;
-            if (menuActivation == SuggestionMenuActivationType.CLICK) 
+            if (menuActivation == SuggestionMenuActivationType.SingleClick) 
             {
                 suggestionMenuOpeningStyle = LocalizedText.StringTable.yoKTFlKsAa(unchecked(-(-1167788923)) ^ 1167788457);
             }
@@ -121,9 +121,9 @@ namespace SpellCheckBridge
                 if (badWordList != null)
                 {
                     BadWordWrapper word = new BadWordWrapper();
-                    word.text = badWord.Word;
+                    word.Text = badWord.Word;
                     word.start = badWord.StartPosition;
-                    word.end = badWord.EndPosition;
+                    word.End = badWord.EndPosition;
                     word.suggestions = (string[])suggestions.ToArray(typeof(string));
                     badWordList.Add(word);
                 }

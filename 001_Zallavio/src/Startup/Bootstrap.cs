@@ -1,4 +1,3 @@
-using ATSOTTcoyDO5tUVDFfU;
 using Zallavio.RapidSpell.FrameWorkSpecific;
 using System;
 using System.Collections;

@@ -1,7 +1,6 @@
 using Microsoft.AspNetCore.Http;
 using System;
 using System.Text;
-using App.Crypto;
 
 namespace App.Licensing
 {

@@ -71,9 +71,9 @@ namespace TextBoundaries.EmailAware
         {
             int x = i;
             bool emailFound = false;
-            // When x is the last index, _text[x+1] throws an exception, so this depends on the
-            // child never returning a boundary at the last index.
-            while (x+1 <= _text.Length && ((isEmailChar(_text[x]) && !isEmailChar(_text[x+1])) || !Char.IsWhiteSpace(_text[x])))
+            // The loop stops at the last index, so _text[x+1] is always inside the text even
+            // when the child returns a boundary there.
+            while (x+1 < _text.Length && ((isEmailChar(_text[x]) && !isEmailChar(_text[x+1])) || !Char.IsWhiteSpace(_text[x])))
             {
                 if(_text[x] == '@' && !Char.IsWhiteSpace(_text[x+1]))
                 {

@@ -15,6 +15,9 @@ namespace Zallavio.RapidSpell
             return null;
         }
 
+        public virtual void RevertToUndoableStatePoint(RapidSpellChecker.State state)
+        {        }
+
         public event WordAddedEventHandler WordAdded;
         public virtual void Check(string text)
         {        }

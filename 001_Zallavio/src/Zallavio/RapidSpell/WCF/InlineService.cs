@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using SpellCheckBridge;
 using System.Collections.Specialized;
 using System.Linq;
 using System.Text;
@@ -102,15 +103,15 @@ namespace Zallavio.RapidSpell.WCF
                     scsb.SetUserDictionary(userDictionary);
                 }
 
-                SpellCheckHelper.setBadWordAndDictSettings(jsParametersArray, scsb, null, null, SpellCheckHelper.toDictionary(cookies), false, LanguageType.ENGLISH, false, LanguageType.ENGLISH, objectProvider);
+                SpellCheckHelper.ApplySpellCheckerSettings(jsParametersArray, scsb, null, null, SpellCheckHelper.KeepDictionaryIfNotNull(cookies), false, LanguageType.ENGLISH, false, LanguageType.ENGLISH, objectProvider);
 
                 ArrayList exclusionsDictArray = new ArrayList();
 
                 exclusionsDictArray.Add(RapidSpell.Properties.Resources.ServerList_Account);
 
-                int grammarPrettyId = SpellCheckHelper.CheckGrammarPretty(jsParametersArray, html, scsb, jsParametersArray["cmd_CheckGrammarPretty"].ToLower() == "true", exclusionsDictArray, SuggestionMenuActivationType.SingleClick, null, true);
+                int grammarPrettyId = SpellCheckHelper.ProcessBadWords(jsParametersArray, html, scsb, jsParametersArray["cmd_CheckGrammarPretty"].ToLower() == "true", exclusionsDictArray, SuggestionMenuActivationType.SingleClick, null, true);
 
-                return new CheckResponseWrapper { value = SpellCheckHelper.GetDivHtml(html.ToString(), grammarPrettyId) };
+                return new CheckResponseWrapper { value = SpellCheckHelper.FormatLabelledValue(html.ToString(), grammarPrettyId) };
             }
             catch (Exception e)
             {
@@ -144,7 +145,7 @@ namespace Zallavio.RapidSpell.WCF
             try
             {
                 InlineServiceCore.EnsureServerAvailable(serverName, ServerAddress, "", configuration);
-                Dictionary<string, string> cookies = SpellCheckHelper.toDictionary(passedInCookies);
+                Dictionary<string, string> cookies = SpellCheckHelper.KeepDictionaryIfNotNull(passedInCookies);
 
                 return InlineServiceCore.RunMultiCheck(parametersArray, cookies, userDictionary, objectProvider);
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using SpellCheckBridge;
 using System.Collections.Specialized;
 using System.Linq;
 using System.Text;
@@ -53,9 +54,9 @@ namespace Zallavio.RapidSpell.WCF
                 try
                 {
                     string trialInfo = "";
-                    if (checker.LicenseType() == "Trial")
+                    if (checker.LicenseType == "Trial")
                     {
-                        trialInfo = "; Trial license " + checker.LicenseData()[0];
+                        trialInfo = "; Trial license " + checker.LicenseData[0];
                         lks += trialInfo;
                     }
                     lks+="; key: " + serverName+"; server: "+serveraddress;
@@ -97,7 +98,7 @@ namespace Zallavio.RapidSpell.WCF
 
                         RapidSpellChecker scs = new RapidSpellChecker("<script type=\"text/javascript\" src=\"" + DialogFilesHolder.BASE_DIRECTORY + "/scripts/SpellChecker.js\"></script>");
 
-                        SpellCheckHelper.setBadWordAndDictSettings(jsParametersArray, scs, null, null, passedInCookies, false, LanguageType.ENGLISH, false, LanguageType.ENGLISH, objectProvider);
+                        SpellCheckHelper.ApplySpellCheckerSettings(jsParametersArray, scs, null, null, passedInCookies, false, LanguageType.ENGLISH, false, LanguageType.ENGLISH, objectProvider);
 
                         if (userDictionary != null)
                         {
@@ -118,7 +119,7 @@ namespace Zallavio.RapidSpell.WCF
 
                         List<BadWordWrapper> returnList = new List<BadWordWrapper>();
 
-                        SpellCheckHelper.CheckGrammarPretty(jsParametersArray, _html, scs, jsParametersArray["cmd_CheckGrammarPretty"].ToLower() == "true", exclusionsDictArray, SuggestionMenuActivationType.SingleClick, returnList, false);
+                        SpellCheckHelper.ProcessBadWords(jsParametersArray, _html, scs, jsParametersArray["cmd_CheckGrammarPretty"].ToLower() == "true", exclusionsDictArray, SuggestionMenuActivationType.SingleClick, returnList, false);
 
 
                         returnVal[pc] = returnList.ToArray();
