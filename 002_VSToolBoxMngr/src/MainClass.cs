@@ -38,10 +38,11 @@ namespace VSToolBoxMngr
             string[] restOfArgs = new string[2] { "7", "7.1" };
             if (args.Length > 1)
                 restOfArgs = args[1].Split('|');
-            // Only the first entry is normalized. "7.0" becomes "7" because the ProgID and
-            // GetEnvironmentName both use "VisualStudio.DTE.7", so "7.0" would not resolve.
-            if (restOfArgs[0] == "7.0")
-                restOfArgs[0] = "7";
+            // Every "7.0" entry becomes "7" because the ProgID and GetEnvironmentName both use
+            // "VisualStudio.DTE.7", so "7.0" would not resolve.
+            for (int v = 0; v < restOfArgs.Length; v++)
+                if (restOfArgs[v] == "7.0")
+                    restOfArgs[v] = "7";
             string assemblyPath = args[0];
             string tabName = GetTabName(assemblyPath);
             Console.WriteLine("Adding controls to the Toolbox (please be patient);");
@@ -309,6 +310,11 @@ namespace VSToolBoxMngr
                             //not going to error stop for this
                         }
                         Console.WriteLine("Finished.");
+                    }
+                    else
+                    {
+                        // Neither branch knows this version: quit the IDE that was started.
+                        ((_DTE)dte).Quit();
                     }
                 }
             }
