@@ -47,7 +47,7 @@ internal partial class LanguageTableBuilder
     }
     private static Hashtable replacementTable;
     private static Zallavio.RapidSpell.LanguageType currentLanguage;
-    private static bool reloadPending;
+    private static bool reloadPending = true;
     private static object syncLock = new object();
     private static object secondaryLock = new object();
 }

@@ -31,19 +31,26 @@ namespace Zallavio.RapidSpell.Tests
         [Fact]
         public async Task AddWordWritesTheWordToTheUserDictionaryFileButNoScriptTag()
         {
-            string file = Path.GetTempFileName();
+            // The controller maps /MDictionaries into the web root, here the working directory.
+            string name = Path.GetRandomFileName();
+            string file = Path.Combine(Directory.CreateDirectory("MDictionaries").FullName, name);
+            string outside = Path.GetTempFileName();
             try
             {
-                JsonElement added = await Post("AddWord", new { Word = "Zallavio", GuiLanguage = "en", UserDictionaryFile = file });
-                JsonElement refused = await Post("AddWord", new { Word = "<script>alert(1)</script>", GuiLanguage = "en", UserDictionaryFile = file });
+                JsonElement added = await Post("AddWord", new { Word = "Zallavio", GuiLanguage = "en", UserDictionaryFile = "/MDictionaries/" + name });
+                JsonElement refused = await Post("AddWord", new { Word = "<script>alert(1)</script>", GuiLanguage = "en", UserDictionaryFile = "/MDictionaries/" + name });
 
                 Assert.True(added.GetBoolean());
                 Assert.False(refused.GetBoolean());
                 Assert.Equal(new[] { "Zallavio" }, File.ReadAllLines(file));
+
+                await Assert.ThrowsAsync<HttpRequestException>(() => Post("AddWord", new { Word = "Zallavio", GuiLanguage = "en", UserDictionaryFile = outside }));
+                Assert.Empty(File.ReadAllText(outside));
             }
             finally
             {
                 File.Delete(file);
+                File.Delete(outside);
             }
         }
 

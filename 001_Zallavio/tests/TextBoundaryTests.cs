@@ -38,6 +38,10 @@ namespace Zallavio.RapidSpell.Tests
             EmailTextBoundary email = new EmailTextBoundary(new AdvancedTextBoundary(), true);
             Assert.Equal(new[] { "write", " ", "john@example.com", " ", "now" }, Forward(email, "write john@example.com now"));
             Assert.Equal(6, email.Preceding(21));
+            email.SetText("write john.doe@example.com now");
+            Assert.Equal(6, email.Preceding(12));
+            email.SetText("see e.g. this");
+            Assert.Equal(5, email.Preceding(6));
 
             Assert.Equal(new[] { "Ends", " ", "in", " ", "word", "." }, Forward(email, "Ends in word."));
 

@@ -2,7 +2,7 @@ namespace Concurrency
 {
     internal partial class SharedLocks
     {
-        private static bool isInitialized = true;
+        private static bool isInitialized;
         private static object primaryLock = new object();
         private static object secondaryLock = new object();
     }
@@ -160,9 +160,10 @@ namespace Phonetics
 
                         break;
                     case 'B':
-                        if (((position > 0) && ((position + 1) != length) && (buffer[position - 1] == 'M')))
+                        // A final B after M is silent.
+                        if (((position > 0) && ((position + 1) == length) && (buffer[position - 1] == 'M')))
                         {
-                            code.Append(current);
+                            break;
                         }
                         else
                         {
@@ -574,9 +575,10 @@ namespace Phonetics
 
                         break;
                     case 'B':
-                        if (((position > 0) && ((position + 1) != length) && (buffer[position - 1] == 'M')))
+                        // A final B after M is silent.
+                        if (((position > 0) && ((position + 1) == length) && (buffer[position - 1] == 'M')))
                         {
-                            code.Append(current);
+                            break;
                         }
                         else
                         {

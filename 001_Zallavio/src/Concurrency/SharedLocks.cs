@@ -12,7 +12,7 @@ namespace Concurrency {
             // One lock covers both the reload and the lookup, so no call reads wordCache while
             // another call is replacing it.
             lock(primaryLock) {
-                if (isInitialized || currentLanguage != language) {
+                if (!isInitialized || currentLanguage != language) {
                     LoadLanguageTable(language);
                 }
                 // Only null becomes empty text. An empty string still goes through the lookup.

@@ -798,9 +798,9 @@ namespace Concurrency
         // Add throws, this line is not reached: the field keeps the previous language while
         // wordCache already points at the new, partly filled table.
         currentLanguage = e;
-        // isInitialized is reset to false after every completed load, whichever language was
-        // chosen. It is reached only when no Add threw.
-        isInitialized = false;
+        // isInitialized is set after every completed load, whichever language was chosen. It is
+        // reached only when no Add threw.
+        isInitialized = true;
       }
     }
   }

@@ -4,7 +4,7 @@ namespace SpellCheck
     {
         static System.Collections.Hashtable correctionTable;
         static Zallavio.RapidSpell.LanguageType currentLanguage;
-        static bool reloadPending;
+        static bool reloadPending = true;
         static object syncLock = new object(), dictionaryLock = new object();
 
         static public string CorrectEnglishWord(string e) { return CorrectWord(e, Zallavio.RapidSpell.LanguageType.ENGLISH); }

@@ -5,6 +5,7 @@ using System.Collections;
 using System.Text;
 using Zallavio.RapidSpell;
 using System.Collections.Generic;
+using System.IO;
 using Zallavio.RapidSpell.WCF;
 
 #if NETCORE
@@ -111,7 +112,7 @@ namespace SpellCheckBridge
                 }
                 output.Append(LocalizedText.StringTable.yoKTFlKsAa(~-1820463341 ^ 1820463904));
                 
-                if (badWord.Reason == BadWord.REASON_DUPLICATE)
+                if (badWord.Reason == BadWord.REASON_DUPLICATE && extendDuplicateHighlight)
                 {
                     output.Append(ConvertedBody[badWord.StartPosition]);
                 }
@@ -190,7 +191,9 @@ namespace SpellCheckBridge
             if (userDictionaryFile == null) 
                 userDictionaryFile = "";
 
-            if (!userDictionaryFile.Equals("")  && userDictionary == null)
+            // The path comes from the request, so a file outside the working directory is not read.
+            string workingDirectory = Path.TrimEndingDirectorySeparator(Path.GetFullPath(Directory.GetCurrentDirectory())) + Path.DirectorySeparatorChar;
+            if (!userDictionaryFile.Equals("")  && userDictionary == null && Path.GetFullPath(userDictionaryFile).StartsWith(workingDirectory, StringComparison.Ordinal))
             {
                 checker.SetUserDictionary(userDictionaryFile);
             }

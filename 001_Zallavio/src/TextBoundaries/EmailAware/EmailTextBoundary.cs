@@ -90,9 +90,10 @@ namespace TextBoundaries.EmailAware
             }
         }
         /// <summary>
-        /// Steps back through non-whitespace runs. Finding an '@' returns the start of the run, and
-        /// finding only a dot reruns the search from the end of that run so that the start is
-        /// aligned.
+        /// Steps back through non-whitespace runs. Finding an '@' returns the start of the run.
+        /// Finding only a dot reruns the search from the last character of the part that
+        /// NextEmailBoundary joins, when that lies past i, so an '@' later in the run is found;
+        /// otherwise the child's boundary is used.
         /// </summary>
         public int PreviousEmailBoundary(int i)
         {
@@ -117,9 +118,9 @@ namespace TextBoundaries.EmailAware
             {
                 return x;
             }
-            else if (urlFound)
+            else if (urlFound && NextEmailBoundary(x) - 1 > i)
             {
-                return PreviousEmailBoundary(NextEmailBoundary(x));
+                return PreviousEmailBoundary(NextEmailBoundary(x) - 1);
             }
             else
             {

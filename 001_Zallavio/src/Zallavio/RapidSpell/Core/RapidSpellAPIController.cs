@@ -55,6 +55,8 @@ namespace Zallavio.RapidSpell.Core
                     throw new ArgumentException("Dictionary path must stay inside the web root.", nameof(f));
                 return p;
             }
+            if (f.Length > 0)
+                throw new ArgumentException("Dictionary path must start with /MDictionaries.", nameof(f));
             return f;
         }
 

@@ -105,10 +105,10 @@ namespace Zallavio.RapidSpell.WCF
                             scs.SetUserDictionary(userDictionary);
                         }
                         else if (objectProvider != null) {
-                            userDictionary = objectProvider.GetUserDictionary(jsParametersArray["GuiLanguage"]);
-                            if (userDictionary != null)
+                            UserDictionary textDictionary = objectProvider.GetUserDictionary(jsParametersArray["GuiLanguage"]);
+                            if (textDictionary != null)
                             {
-                                scs.SetUserDictionary(userDictionary);
+                                scs.SetUserDictionary(textDictionary);
                             }
                         }
 
