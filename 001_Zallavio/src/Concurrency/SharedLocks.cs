@@ -3,6 +3,9 @@ namespace Concurrency {
         private static System.Collections.Hashtable wordCache;
 
         private static Zallavio.RapidSpell.LanguageType currentLanguage;
+        private static bool isInitialized;
+        private static object primaryLock = new object();
+        private static object secondaryLock = new object();
 
         public static string CorrectEnglishText(string text) {
             return CorrectText(text, Zallavio.RapidSpell.LanguageType.ENGLISH);
