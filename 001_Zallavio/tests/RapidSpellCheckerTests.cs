@@ -49,7 +49,7 @@ namespace Zallavio.RapidSpell.Tests
             {
                 ArrayList suggestions;
                 if (badWord.Reason == BadWord.REASON_DUPLICATE)
-                    suggestions = new ArrayList { Properties.Resources.ServerList_Account };
+                    suggestions = new ArrayList { Properties.Resources.DuplicateWordSuggestion };
                 else if (checker.CurrentBadWord.Reason == BadWord.REASON_CAPITALIZATION)
                     suggestions = new ArrayList { RapidSpellChecker.MakeCap(checker.CurrentBadWord.Word) };
                 else
@@ -62,7 +62,7 @@ namespace Zallavio.RapidSpell.Tests
             {
                 ("sentance", 21, 29, SPELLING, "sentence"),
                 ("the", 31, 34, CAPITALS, "The"),
-                ("the", 35, 38, DUPLICATE, Properties.Resources.ServerList_Account),
+                ("the", 35, 38, DUPLICATE, Properties.Resources.DuplicateWordSuggestion),
                 ("recieve", 39, 46, SPELLING, "receive"),
             }, seen);
         }

@@ -28,9 +28,9 @@ namespace SpellCheckBridge
             return null;
         }
 
-        internal static string FormatLabelledValue(string word, int start)
+        internal static string FormatLabelledValue(string html, int badWordCount)
         {
-            return LocalizedText.StringTable.yoKTFlKsAa(1376357029 ^ 1376357205) + word + LocalizedText.StringTable.yoKTFlKsAa(-70092267 ^ -70092751) + start.ToString() + LocalizedText.StringTable.yoKTFlKsAa(unchecked(-1327154186 - 2144002048) ^ 823810448);
+            return LocalizedText.StringTable.yoKTFlKsAa(1376357029 ^ 1376357205) + html + LocalizedText.StringTable.yoKTFlKsAa(-70092267 ^ -70092751) + badWordCount.ToString() + LocalizedText.StringTable.yoKTFlKsAa(unchecked(-1327154186 - 2144002048) ^ 823810448);
 
         }
 
@@ -68,7 +68,7 @@ namespace SpellCheckBridge
             while ((badWord = checker.NextBadWord()) != null)
             {
                 numberOfBadWords++;
-                if(badWord.Reason == BadWord.REASON_DUPLICATE  & extendDuplicateHighlight)
+                if(badWord.Reason == BadWord.REASON_DUPLICATE && extendDuplicateHighlight)
                 {
                     badWord.StartPosition--; //make highlighted word include first duplicate
                 }
@@ -142,14 +142,14 @@ namespace SpellCheckBridge
             return numberOfBadWords;
         }
 
-        internal static void ApplySpellCheckerSettings(NameValueCollection body, ICheckerEngine checker, string dictionaryFile, UserDictionary userDictionary, Dictionary<string, string> settings, bool IsFullPage, LanguageType defaultLanguage, bool ForceBenefitFromMacros, LanguageType forcedLanguage, IObjectProvider objectProvider)
+        internal static void ApplySpellCheckerSettings(NameValueCollection body, ICheckerEngine checker, string dictionaryFile, UserDictionary userDictionary, Dictionary<string, string> settings, bool IsFullPage, LanguageType defaultLanguage, bool forceLanguage, LanguageType forcedLanguage, IObjectProvider objectProvider)
         {
             bool IgnoreCaps = true;
             bool IgnoreMixedCase = true;
             string DictPath = null;
             string suggestionType = LocalizedText.StringTable.yoKTFlKsAa(unchecked(-(1507694654)) ^ -1507695750);
             bool sentenceCaps = false;
-            bool inglishCapsI = false;
+            bool englishCapsI = false;
             bool capSpell = false; //whether to ignore capitalized words
             bool ignoreXML = false;
             bool lookHyph = true;
@@ -215,8 +215,8 @@ namespace SpellCheckBridge
 
             
             if (body[LocalizedText.StringTable.yoKTFlKsAa(840300202 ^ 840298656)] != null)
-                inglishCapsI = body[LocalizedText.StringTable.yoKTFlKsAa(668183399 ^ 668183917)].ToLower().Equals(LocalizedText.StringTable.yoKTFlKsAa(1150246419 ^ 1150245651));
-            checker.IgnoreInEnglishLowerCaseI = inglishCapsI;
+                englishCapsI = body[LocalizedText.StringTable.yoKTFlKsAa(668183399 ^ 668183917)].ToLower().Equals(LocalizedText.StringTable.yoKTFlKsAa(1150246419 ^ 1150245651));
+            checker.IgnoreInEnglishLowerCaseI = englishCapsI;
 
             if (body[LocalizedText.StringTable.yoKTFlKsAa(1540780301 ^ 1540781901)] != null)
                 capSpell = body[LocalizedText.StringTable.yoKTFlKsAa(531178361 ^ 531178809)].ToLower().Equals(LocalizedText.StringTable.yoKTFlKsAa(-1439549024 ^ -1439548256));
@@ -235,20 +235,20 @@ namespace SpellCheckBridge
 
             if (body[LocalizedText.StringTable.yoKTFlKsAa(-1466643418 ^ -1466643714)] != null && !body[LocalizedText.StringTable.yoKTFlKsAa(193777694 >> 5 ^ 6053976)].Equals(""))
             {
-                Enum.Parse(LanguageType.ENGLISH.GetType(), body[LocalizedText.StringTable.yoKTFlKsAa(136371912 ^ 136370192)]);
+                Enum.Parse(typeof(LanguageType), body[LocalizedText.StringTable.yoKTFlKsAa(136371912 ^ 136370192)]);
             }
             if (body[LocalizedText.StringTable.yoKTFlKsAa(1428179882 >> 6 ^ 22317020)] != null && !body[LocalizedText.StringTable.yoKTFlKsAa(~-2020637905 ^ 2020637218)].Equals(""))
             {
-                theLanguage = (LanguageType)Enum.Parse(LanguageType.ENGLISH.GetType(), body[LocalizedText.StringTable.yoKTFlKsAa(-506872639 << 1 ^ -1013743760)]);
+                theLanguage = (LanguageType)Enum.Parse(typeof(LanguageType), body[LocalizedText.StringTable.yoKTFlKsAa(-506872639 << 1 ^ -1013743760)]);
             }
-            if (ForceBenefitFromMacros) theLanguage = forcedLanguage;
+            if (forceLanguage) theLanguage = forcedLanguage;
             checker.LanguageParser=theLanguage;
 
 
             int distance = -1;
             if (body[LocalizedText.StringTable.yoKTFlKsAa(unchecked(-(-1729996801)) ^ 1729998611)] != null &&
                 body[LocalizedText.StringTable.yoKTFlKsAa(-58887892 >> 4 ^ -3682304)].Length > 0)
-                distance = (short)short.Parse(body[LocalizedText.StringTable.yoKTFlKsAa(-1713301727 ^ -1713303501)]);
+                distance = short.Parse(body[LocalizedText.StringTable.yoKTFlKsAa(-1713301727 ^ -1713303501)]);
             if (distance > 1) //only needed if not using 1-few 		
                 checker.SetConsiderationRange(distance);
 

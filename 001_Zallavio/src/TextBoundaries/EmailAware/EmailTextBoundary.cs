@@ -14,28 +14,28 @@ namespace TextBoundaries.EmailAware
         SimpleTextBoundary _childStb;
         string _text;
         /// <summary>
-        /// Despite the name, this flag turns e-mail and dotted-name detection on or off.
+        /// Turns e-mail and dotted-name detection on or off.
         /// </summary>
-        bool _doXML;
+        bool _detectEmails;
 
         public EmailTextBoundary(SimpleTextBoundary childStb)
         {
             this._childStb = childStb;
         }
-        public EmailTextBoundary(SimpleTextBoundary childStb, bool doXML)
+        public EmailTextBoundary(SimpleTextBoundary childStb, bool detectEmails)
         {
             this._childStb = childStb;
-            this._doXML = doXML;
+            this._detectEmails = detectEmails;
         }
 
-        public void SetDetectEmails(bool doXML)
+        public void SetDetectEmails(bool detectEmails)
         {
-            this._doXML = doXML;
+            this._detectEmails = detectEmails;
         }
 
         public bool GetDetectEmails()
         {
-            return _doXML;
+            return _detectEmails;
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace TextBoundaries.EmailAware
         }
         public override int Following(int i)
         {
-            if (_doXML && i < _text.Length && Char.IsLetter(_text[i]))
+            if (_detectEmails && i < _text.Length && Char.IsLetter(_text[i]))
             {
                 return NextEmailBoundary(i);
             }
@@ -133,7 +133,7 @@ namespace TextBoundaries.EmailAware
         }
         public override int Preceding(int i)
         {
-            if (_doXML && i < _text.Length && Char.IsLetter(_text[i]))
+            if (_detectEmails && i < _text.Length && Char.IsLetter(_text[i]))
             {
                 return PreviousEmailBoundary(i);
             }

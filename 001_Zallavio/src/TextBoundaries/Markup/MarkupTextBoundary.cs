@@ -10,14 +10,14 @@ namespace TextBoundaries.Markup
 	/// </summary>
 	class MarkupTextBoundary : SimpleTextBoundary
 	{
-		private bool noXML = false;
+		private bool ignoreXML = false;
 		/// <summary>
 		/// When true, markup tags and character entities are stepped over during word splitting.
 		/// When false, Following and Preceding return the base boundaries unchanged.
 		/// </summary>
 		public bool IgnoreXML {
-			get { return noXML; }
-			set { noXML = value; }
+			get { return ignoreXML; }
+			set { ignoreXML = value; }
 		}
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace TextBoundaries.Markup
 			return i;
 		}
 
-		private int getEndIndex (int index)
+		private int GetEndIndex (int index)
 		{
 			return GetEndIndex(index, theText.IndexOf('>', index));
 		}
@@ -65,230 +65,230 @@ namespace TextBoundaries.Markup
         /// </summary>
         public override int Following(int i)
         {
-			bool break_me = false;
-			while (!break_me)
+			bool done = false;
+			while (!done)
 			{
-				int[] o = DoIt(i);
-				break_me = o[0] == 1;
+				int[] o = FollowingStep(i);
+				done = o[0] == 1;
 				i = o[1];
 			}
 			return i;
 		}
 
-		private int[] DoIt(int i)
+		private int[] FollowingStep(int i)
 		{
-			if (!noXML) { return new int[] { 1, base.Following(i) }; }
+			if (!ignoreXML) { return new int[] { 1, base.Following(i) }; }
 
-			int indexStart;
-			int indexEnd = base.Following(i);
-			int foundFirstAngleBracket;
+			int markupEnd;
+			int baseBoundary = base.Following(i);
+			int markupStart;
 			// This is the first tag that starts between i and the base boundary. The count
-			// indexEnd - i assumes the base boundary is not before i.
-			if ((foundFirstAngleBracket = theText.IndexOf('<', i,indexEnd - i)) > -1)
+			// baseBoundary - i assumes the base boundary is not before i.
+			if ((markupStart = theText.IndexOf('<', i,baseBoundary - i)) > -1)
 			{
 				//we are now at an angle bracket
-                if ((indexStart = getEndIndex(foundFirstAngleBracket)) > -1)
+                if ((markupEnd = GetEndIndex(markupStart)) > -1)
 				{
 					// A tag that begins a word is treated as part of that word only for the listed
 					// tag names. Any other tag ends the word at its closing '>'.
 					if (isAtNonWhiteSpace(i))
 					{
-						if (indexStart < theText.Length - 1 && isAtNonWhiteSpace(indexStart + 1))
+						if (markupEnd < theText.Length - 1 && isAtNonWhiteSpace(markupEnd + 1))
 						{
-							if (theText.ToLower().IndexOf("<color", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
-							|| theText.ToLower().IndexOf("<type", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
-							|| theText.ToLower().IndexOf("<file", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
-							|| theText.ToLower().IndexOf("<word", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
-							|| theText.ToLower().IndexOf("<final", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
+							if (theText.ToLower().IndexOf("<color", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("<type", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("<file", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("<word", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("<final", markupStart, markupEnd - markupStart) > -1
 
-							|| theText.ToLower().IndexOf("<b>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
-							|| theText.ToLower().IndexOf("< b>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
-							|| theText.ToLower().IndexOf("< / b>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
-							|| theText.ToLower().IndexOf("</ b>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
-							|| theText.ToLower().IndexOf("< /b>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
-							|| theText.ToLower().IndexOf("</. b>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
+							|| theText.ToLower().IndexOf("<b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< / b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("</ b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< /b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("</. b>", markupStart, markupEnd - markupStart) > -1
 
-							|| theText.ToLower().IndexOf("</b>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
-							|| theText.ToLower().IndexOf("<.b>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
-							|| theText.ToLower().IndexOf("< .b>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
-							|| theText.ToLower().IndexOf("< / .b>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
-							|| theText.ToLower().IndexOf("</ .b>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
-							|| theText.ToLower().IndexOf("< /.b>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
-							|| theText.ToLower().IndexOf("</.b>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket) > -1
+							|| theText.ToLower().IndexOf("</b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("<.b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< .b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< / .b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("</ .b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< /.b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("</.b>", markupStart, markupEnd - markupStart) > -1
 							)//include if it is first letter of word e.g. <type
 							{
-								return new int[] { 0, indexStart + 1 };
+								return new int[] { 0, markupEnd + 1 };
 							}
 							else
 							{
-								if (indexStart < theText.Length) { return new int[] { 1, indexStart + 1 }; }
-								return new int[] { 1, indexStart };
+								if (markupEnd < theText.Length) { return new int[] { 1, markupEnd + 1 }; }
+								return new int[] { 1, markupEnd };
 							}
 						}
 						else
 						{
-							if (indexStart < theText.Length) { return new int[] { 1, indexStart + 1 }; }
-							return new int[] { 1, indexStart };
+							if (markupEnd < theText.Length) { return new int[] { 1, markupEnd + 1 }; }
+							return new int[] { 1, markupEnd };
 						}
 					}
 					else
 					{
 						// i is at whitespace, so the tag is skipped and the scan continues after
 						// it.
-						return new int[] { 0, indexStart };
+						return new int[] { 0, markupEnd };
 					}
 				}
 				else
 				{
-					return new int[] { 1, indexEnd };
+					return new int[] { 1, baseBoundary };
 				}
 			}
-			else if ((foundFirstAngleBracket = theText.IndexOf('&', i, indexEnd - i)) > -1)
+			else if ((markupStart = theText.IndexOf('&', i, baseBoundary - i)) > -1)
 			{
 				// This is treated as an entity only when a letter follows '&' and a ';' appears
 				// somewhere later, as in "&eacute;". A '&' with neither is ordinary text.
-				if ((indexStart = theText.IndexOf(';', foundFirstAngleBracket)) > -1
-					&& foundFirstAngleBracket + 1 < theText.Length
-					&& Char.IsLetter(theText[foundFirstAngleBracket + 1]))
+				if ((markupEnd = theText.IndexOf(';', markupStart)) > -1
+					&& markupStart + 1 < theText.Length
+					&& Char.IsLetter(theText[markupStart + 1]))
 				{
 					if (isAtNonWhiteSpace(i))
 					{
-						if (indexStart < theText.Length - 1 && isAtNonWhiteSpace(indexStart + 1))
+						if (markupEnd < theText.Length - 1 && isAtNonWhiteSpace(markupEnd + 1))
 						{
 							// "&amp;" stands for a literal ampersand, so it ends the word rather
 							// than joining its two halves.
-							if (theText.ToLower().IndexOf("&amp;", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) == -1) //don't include that
+							if (theText.ToLower().IndexOf("&amp;", markupStart, markupEnd - markupStart + 1) == -1) //don't include that
 							{
-                                    return new int[] { 0, indexStart + 1 };
+                                    return new int[] { 0, markupEnd + 1 };
 							}
 							else
 							{
-								if (indexStart < theText.Length) { return new int[] { 1, indexStart + 1 }; }
-								return new int[] { 1, indexStart };
+								if (markupEnd < theText.Length) { return new int[] { 1, markupEnd + 1 }; }
+								return new int[] { 1, markupEnd };
 							}
 						}
 						else
 						{
-							if (indexStart < theText.Length) { return new int[] { 1, indexStart + 1 }; }
-							return new int[] { 1, indexStart };
+							if (markupEnd < theText.Length) { return new int[] { 1, markupEnd + 1 }; }
+							return new int[] { 1, markupEnd };
 						}
 					}
 					else
 					{
-						if (indexStart < theText.Length - 1 && isAtNonWhiteSpace(indexStart + 1))
+						if (markupEnd < theText.Length - 1 && isAtNonWhiteSpace(markupEnd + 1))
 						{
-							if (theText.ToLower().IndexOf("&amp;", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) == -1)
+							if (theText.ToLower().IndexOf("&amp;", markupStart, markupEnd - markupStart + 1) == -1)
 							{
-								return new int[] { 1, indexStart + 1 };
+								return new int[] { 1, markupEnd + 1 };
 							}
 							else
 							{
-								if (indexStart < theText.Length) { return new int[] { 1, indexStart + 1 }; }
-								return new int[] { 1, indexStart };
+								if (markupEnd < theText.Length) { return new int[] { 1, markupEnd + 1 }; }
+								return new int[] { 1, markupEnd };
 							}
 						}
 						else
 						{
-							if (indexStart < theText.Length) { return new int[] { 0, indexStart }; }
-							return new int[] { 1, indexStart };
+							if (markupEnd < theText.Length) { return new int[] { 0, markupEnd }; }
+							return new int[] { 1, markupEnd };
 						}
 					}
 
 				}
 				else
 				{
-					return new int[] { 1, indexEnd };
+					return new int[] { 1, baseBoundary };
 				}
 			}
-			else if (indexEnd < theText.Length && isAtNonWhiteSpace(i) && theText[indexEnd] == '<' )
+			else if (baseBoundary < theText.Length && isAtNonWhiteSpace(i) && theText[baseBoundary] == '<' )
 			{
-				foundFirstAngleBracket = indexEnd;
-				if (foundFirstAngleBracket > -1) { indexStart = theText.IndexOf('>', foundFirstAngleBracket); } else { indexStart = -1; }
+				markupStart = baseBoundary;
+				if (markupStart > -1) { markupEnd = theText.IndexOf('>', markupStart); } else { markupEnd = -1; }
 
-				if (indexStart > -1)
+				if (markupEnd > -1)
 				{
 					// The tag is followed by whitespace or the end of the text, so the word ends
 					// before the tag.
-					if (indexStart >= theText.Length - 1 || !isAtNonWhiteSpace(indexStart + 1))
+					if (markupEnd >= theText.Length - 1 || !isAtNonWhiteSpace(markupEnd + 1))
 					{
-						return new int[] { 1, indexEnd };
+						return new int[] { 1, baseBoundary };
 					}
 				}
 				
-				if ((foundFirstAngleBracket > -1 && indexStart > -1
-					&& (theText.ToLower().IndexOf("<a>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("</a>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("<b>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket+1) > -1
-					|| theText.ToLower().IndexOf("<. a>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("</. a>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< .a>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("</ .a>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< / . a>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< / a>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("<.a>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< .a>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("</.a>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< /. a>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< / .a>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< / a>", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("<br", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("</br", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("<. b", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("</. br", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< .b", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< /. br", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< / .br", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< / br", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("<.br", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("<./br", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< .b", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< / .br", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< / .br", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< / br", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("<.br", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("<./br", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("<. hr", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< / . hr", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< / .hr", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("< / hr", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("<.hr", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
-					|| theText.ToLower().IndexOf("<.hr", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) > -1
+				if ((markupStart > -1 && markupEnd > -1
+					&& (theText.ToLower().IndexOf("<a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("</a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<b>", markupStart, markupEnd - markupStart+1) > -1
+					|| theText.ToLower().IndexOf("<. a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("</. a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< .a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("</ .a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / . a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<.a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< .a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("</.a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< /. a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / .a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<br", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("</br", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<. b", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("</. br", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< .b", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< /. br", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / .br", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / br", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<.br", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<./br", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< .b", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / .br", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / .br", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / br", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<.br", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<./br", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<. hr", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / . hr", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / .hr", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / hr", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<.hr", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<.hr", markupStart, markupEnd - markupStart + 1) > -1
 					)))
                     {
-                    if(indexStart < theText.Length - 1 && isAtNonWhiteSpace(indexStart + 1))
+                    if(markupEnd < theText.Length - 1 && isAtNonWhiteSpace(markupEnd + 1))
                     {
-                        return new int[] { 0, indexStart + 1 };
+                        return new int[] { 0, markupEnd + 1 };
                     }
                     else
                     {
-						if (indexStart < theText.Length) { return new int[] { 1, indexStart + 1 }; }
-						return new int[] { 1, indexStart };
+						if (markupEnd < theText.Length) { return new int[] { 1, markupEnd + 1 }; }
+						return new int[] { 1, markupEnd };
 					}
 					
 				}
 			}
 			//search for & or ; chars within range
-			else if (indexEnd < theText.Length && isAtNonWhiteSpace(i) && theText[indexEnd] == '&' && indexEnd+1 < theText.Length && Char.IsLetter(theText[indexEnd+1]))
+			else if (baseBoundary < theText.Length && isAtNonWhiteSpace(i) && theText[baseBoundary] == '&' && baseBoundary+1 < theText.Length && Char.IsLetter(theText[baseBoundary+1]))
 			{
-				foundFirstAngleBracket = indexEnd;
-				if (foundFirstAngleBracket > -1) { indexStart = theText.IndexOf(';', foundFirstAngleBracket); } else { indexStart = -1; }
+				markupStart = baseBoundary;
+				if (markupStart > -1) { markupEnd = theText.IndexOf(';', markupStart); } else { markupEnd = -1; }
 
-				if (foundFirstAngleBracket > -1 && indexStart > -1
-					&& theText.ToLower().IndexOf("&amp;", foundFirstAngleBracket, indexStart - foundFirstAngleBracket + 1) == -1 ) //don't include that
+				if (markupStart > -1 && markupEnd > -1
+					&& theText.ToLower().IndexOf("&amp;", markupStart, markupEnd - markupStart + 1) == -1 ) //don't include that
 				{
-						return new int[] { 0, indexStart +1};
+						return new int[] { 0, markupEnd +1};
 				}
 				else
 				{
-					if (indexStart < theText.Length) { return new int[] { 1, foundFirstAngleBracket }; }
-					return new int[] { 1, indexStart };
+					if (markupEnd < theText.Length) { return new int[] { 1, markupStart }; }
+					return new int[] { 1, markupEnd };
 				}
 			}
 			else
             {
-				return new int[] { 1, indexEnd };
+				return new int[] { 1, baseBoundary };
 			}
-			return new int[] { 1, indexEnd };
+			return new int[] { 1, baseBoundary };
 		}
 
 		/// <summary>
@@ -296,166 +296,166 @@ namespace TextBoundaries.Markup
 		/// </summary>
 		public override int Preceding(int i)
 		{
-			bool break_me = false;
-			while (!break_me)
+			bool done = false;
+			while (!done)
 			{
-				int[] o = DoIt2(i);
-				break_me = o[0] == 1;
+				int[] o = PrecedingStep(i);
+				done = o[0] == 1;
 				i = o[1];
 			}
 			return i;
 		}
 
-		private int[] DoIt2(int i)
+		private int[] PrecedingStep(int i)
 		{
-			// Same two-slot result as DoIt. Offsets move backward, and a 0 flag means Preceding
-			// should call DoIt2 again from that offset.
-			if (!noXML) { return new int[] { 1, base.Preceding(i) }; }
+			// Same two-slot result as FollowingStep. Offsets move backward, and a 0 flag means
+			// Preceding should call PrecedingStep again from that offset.
+			if (!ignoreXML) { return new int[] { 1, base.Preceding(i) }; }
 
-			int indexStart;
-			int indexEnd = base.Preceding(i);
-			int foundFirstAngleBracket;
+			int markupStart;
+			int baseBoundary = base.Preceding(i);
+			int markupEnd;
 			
 			// A '>' between the previous base boundary and i means a tag ends inside this stretch,
 			// so its opening '<' is found by searching backward.
-			if (indexEnd > 0 && (foundFirstAngleBracket = theText.IndexOf('>', indexEnd, i - indexEnd)) > -1)
+			if (baseBoundary > 0 && (markupEnd = theText.IndexOf('>', baseBoundary, i - baseBoundary)) > -1)
 			{
 				//we are now at an angle bracket
-				if ((indexStart = theText.LastIndexOf('<', foundFirstAngleBracket)) > -1)
+				if ((markupStart = theText.LastIndexOf('<', markupEnd)) > -1)
 				{
 					if (isAtNonWhiteSpace(i))
 					{
-						if (indexStart < theText.Length -1 && isAtNonWhiteSpace(indexStart + 1))
+						if (markupStart < theText.Length -1 && isAtNonWhiteSpace(markupStart + 1))
 						{
-							if (theText.ToLower().IndexOf("<color", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("<type", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("<file", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("<word", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("<final", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("<b>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("< b>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("< / b>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("</ b>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("< /b>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("</ .b>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("</b>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("<.b>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("< .b>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("< / .b>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("</ .b>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("< /.b>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("</.b>", indexStart, foundFirstAngleBracket - indexStart) > -1
+							if (theText.ToLower().IndexOf("<color", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("<type", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("<file", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("<word", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("<final", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("<b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< / b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("</ b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< /b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("</ .b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("</b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("<.b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< .b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< / .b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("</ .b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< /.b>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("</.b>", markupStart, markupEnd - markupStart) > -1
 
-							|| theText.ToLower().IndexOf("</a>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("</br>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("</. a>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("< /. a>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("< / .a>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("< / .br>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("< / .br>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("< / br>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("<.br>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("<./br>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("</. hr>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("< / . hr>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("< / .hr>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("< / hr>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("<.hr>", indexStart, foundFirstAngleBracket - indexStart) > -1
-							|| theText.ToLower().IndexOf("<.hr>", indexStart, foundFirstAngleBracket - indexStart) > -1
+							|| theText.ToLower().IndexOf("</a>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("</br>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("</. a>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< /. a>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< / .a>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< / .br>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< / .br>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< / br>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("<.br>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("<./br>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("</. hr>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< / . hr>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< / .hr>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("< / hr>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("<.hr>", markupStart, markupEnd - markupStart) > -1
+							|| theText.ToLower().IndexOf("<.hr>", markupStart, markupEnd - markupStart) > -1
 							)
 							{
-								return new int[] { 0, indexStart };
+								return new int[] { 0, markupStart };
 							}
 							else
 							{
-								if (indexStart > 0) { return new int[] { 1, indexStart - 1 }; }
-								return new int[] { 1, indexStart };
+								if (markupStart > 0) { return new int[] { 1, markupStart - 1 }; }
+								return new int[] { 1, markupStart };
 							}
 						}
 						else
 						{
-							if (indexStart > 0) { return new int[] { 1, indexStart - 1 }; }
-							return new int[] { 1, indexStart };
+							if (markupStart > 0) { return new int[] { 1, markupStart - 1 }; }
+							return new int[] { 1, markupStart };
 						}
 					}
 					else
 					{
-						return new int[] { 0, indexStart };
+						return new int[] { 0, markupStart };
 					}
 				}
 				else
 				{
-					return new int[] { 1, indexEnd };
+					return new int[] { 1, baseBoundary };
 				}
 			}
 			else if (IsBetweenTags(i))
 			{
 				return new int[] { 1, base.Preceding(theText.LastIndexOf('<', i)) };
 			}
-			else if (indexEnd > 0 && isAtNonWhiteSpace(i) && theText[indexEnd - 1] == '>')
+			else if (baseBoundary > 0 && isAtNonWhiteSpace(i) && theText[baseBoundary - 1] == '>')
 			{
-				foundFirstAngleBracket = indexEnd;
-				if (foundFirstAngleBracket > -1) { indexStart = theText.LastIndexOf('<', foundFirstAngleBracket); } else { indexStart = -1; }
+				markupEnd = baseBoundary;
+				if (markupEnd > -1) { markupStart = theText.LastIndexOf('<', markupEnd); } else { markupStart = -1; }
 
-				if (indexStart > -1 && foundFirstAngleBracket > -1
-					&& (theText.ToLower().IndexOf("<a>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("</a>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("<b>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("<. a>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("</. a>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< .a>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("</ .a>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< / . a>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< / a>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("<.a>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< .a>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("</.a>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< /. a>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< / .a>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< / a>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("<br>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("</br>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("<. b", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("</. br>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< .b>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< /. br>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< / .br>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< / .br>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< / br>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("<.br>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("<./br>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< .b>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< / .br>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< / .br>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< / br>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("<.br>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("<./br>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("<. hr>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< / . hr>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< / .hr>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("< / hr>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
-					|| theText.ToLower().IndexOf("<.hr>", indexStart, foundFirstAngleBracket - indexStart + 1) > -1
+				if (markupStart > -1 && markupEnd > -1
+					&& (theText.ToLower().IndexOf("<a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("</a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<b>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<. a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("</. a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< .a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("</ .a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / . a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<.a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< .a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("</.a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< /. a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / .a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / a>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<br>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("</br>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<. b", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("</. br>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< .b>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< /. br>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / .br>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / .br>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / br>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<.br>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<./br>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< .b>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / .br>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / .br>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / br>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<.br>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<./br>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<. hr>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / . hr>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / .hr>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("< / hr>", markupStart, markupEnd - markupStart + 1) > -1
+					|| theText.ToLower().IndexOf("<.hr>", markupStart, markupEnd - markupStart + 1) > -1
 					))
 				{
 					//include if it is first letter of word e.g. <type
-					if (indexStart > 0 && isAtNonWhiteSpace(indexStart - 1))
+					if (markupStart > 0 && isAtNonWhiteSpace(markupStart - 1))
 					{
-						return new int[] { 0, indexStart };
+						return new int[] { 0, markupStart };
 					}
 					else
 					{
-						if (indexStart > 0) { return new int[] { 1, indexStart - 1 }; }
-						return new int[] { 1, indexStart };
+						if (markupStart > 0) { return new int[] { 1, markupStart - 1 }; }
+						return new int[] { 1, markupStart };
 					}
 				}
 				else
 				{
-					return new int[] { 1, indexEnd };
+					return new int[] { 1, baseBoundary };
 				}
 			}
 			else
 			{
-				return new int[] { 1, indexEnd };
+				return new int[] { 1, baseBoundary };
 			}
 		}
 

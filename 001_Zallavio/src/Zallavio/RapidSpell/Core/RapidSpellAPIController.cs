@@ -26,17 +26,17 @@ namespace Zallavio.RapidSpell.Core
         }
 
         [HttpPost("Check")]
-        public WCF.CheckResponseWrapper Check([FromBody]object s)
+        public WCF.CheckResponseWrapper Check([FromBody]object body)
         {
-            Dictionary<string, object> dict = (Dictionary<string, object>)JSON.Parse(s.ToString());
+            Dictionary<string, object> dict = (Dictionary<string, object>)JSON.Parse(body.ToString());
             RapidSpell.WCF.ParameterCollection parameterCollection = new RapidSpell.WCF.ParameterCollection(50);
             String wordstocheck = dict["text"].ToString();
             List<object> parametersArray = (List<object>)dict["parameters"];
             
             FillParameters(parametersArray, parameterCollection);
 
-            WCF.InlineService s2 = new WCF.InlineService();
-            return s2.Check(wordstocheck, parameterCollection, HttpContext.Request.Host.Host, GetCookies(), null, _objectProvider, Configuration);
+            WCF.InlineService service = new WCF.InlineService();
+            return service.Check(wordstocheck, parameterCollection, HttpContext.Request.Host.Host, GetCookies(), null, _objectProvider, Configuration);
         }
 
         private string MakeLocalPath(string f)
@@ -82,18 +82,18 @@ namespace Zallavio.RapidSpell.Core
         {
             p.Word = WebUtility.HtmlDecode(p.Word);
 
-            WCF.InlineService s2 = new WCF.InlineService();
+            WCF.InlineService service = new WCF.InlineService();
 
             p.UserDictionaryFile = MakeLocalPath(p.UserDictionaryFile);
 
             if (_objectProvider != null)
             {
                 var dict = _objectProvider.GetUserDictionary(p.UserDictionaryFile);
-                if (dict != null) return s2.AddWord(p.Word, p.GuiLanguage, p.UserDictionaryFile, dict);
+                if (dict != null) return service.AddWord(p.Word, p.GuiLanguage, p.UserDictionaryFile, dict);
 
             }
 
-            return s2.AddWord(p.Word, p.GuiLanguage, p.UserDictionaryFile);
+            return service.AddWord(p.Word, p.GuiLanguage, p.UserDictionaryFile);
         }
 
         [HttpPost("CheckMulti")]
@@ -109,8 +109,8 @@ namespace Zallavio.RapidSpell.Core
                 parametersCollection[i++] = p;
             }
 
-            WCF.InlineService s2 = new WCF.InlineService();
-            return s2.CheckMulti(parametersCollection, HttpContext.Request.Host.Host, GetCookies(), null, _objectProvider, Configuration);
+            WCF.InlineService service = new WCF.InlineService();
+            return service.CheckMulti(parametersCollection, HttpContext.Request.Host.Host, GetCookies(), null, _objectProvider, Configuration);
         }
 
         private void FillParameters(List<object> parametersArray, WCF.ParameterCollection parameterCollection)

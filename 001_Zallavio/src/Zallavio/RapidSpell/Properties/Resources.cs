@@ -10,6 +10,6 @@ namespace Zallavio.RapidSpell.Properties
         /// <summary>
         /// The one suggestion offered for a repeated word.
         /// </summary>
-        internal const string ServerList_Account = "Remove duplicate word";
+        internal const string DuplicateWordSuggestion = "Remove duplicate word";
     }
 }

@@ -96,22 +96,22 @@ namespace Zallavio.RapidSpell.WCF
 
                 StringBuilder html = new StringBuilder();
 
-                RapidSpellChecker scsb = new RapidSpellChecker("<script type=\"text/javascript\" src=\"" + DialogFilesHolder.BASE_DIRECTORY + "/scripts/SpellChecker.js\"></script>");
+                RapidSpellChecker checker = new RapidSpellChecker("<script type=\"text/javascript\" src=\"" + DialogFilesHolder.BASE_DIRECTORY + "/scripts/SpellChecker.js\"></script>");
 
                 if (userDictionary != null)
                 {
-                    scsb.SetUserDictionary(userDictionary);
+                    checker.SetUserDictionary(userDictionary);
                 }
 
-                SpellCheckHelper.ApplySpellCheckerSettings(jsParametersArray, scsb, null, null, SpellCheckHelper.KeepDictionaryIfNotNull(cookies), false, LanguageType.ENGLISH, false, LanguageType.ENGLISH, objectProvider);
+                SpellCheckHelper.ApplySpellCheckerSettings(jsParametersArray, checker, null, null, SpellCheckHelper.KeepDictionaryIfNotNull(cookies), false, LanguageType.ENGLISH, false, LanguageType.ENGLISH, objectProvider);
 
-                ArrayList exclusionsDictArray = new ArrayList();
+                ArrayList duplicateSuggestions = new ArrayList();
 
-                exclusionsDictArray.Add(RapidSpell.Properties.Resources.ServerList_Account);
+                duplicateSuggestions.Add(RapidSpell.Properties.Resources.DuplicateWordSuggestion);
 
-                int grammarPrettyId = SpellCheckHelper.ProcessBadWords(jsParametersArray, html, scsb, jsParametersArray["cmd_CheckGrammarPretty"].ToLower() == "true", exclusionsDictArray, SuggestionMenuActivationType.SingleClick, null, true);
+                int badWordCount = SpellCheckHelper.ProcessBadWords(jsParametersArray, html, checker, jsParametersArray["cmd_CheckGrammarPretty"].ToLower() == "true", duplicateSuggestions, SuggestionMenuActivationType.SingleClick, null, true);
 
-                return new CheckResponseWrapper { value = SpellCheckHelper.FormatLabelledValue(html.ToString(), grammarPrettyId) };
+                return new CheckResponseWrapper { value = SpellCheckHelper.FormatLabelledValue(html.ToString(), badWordCount) };
             }
             catch (Exception e)
             {
@@ -183,26 +183,26 @@ namespace Zallavio.RapidSpell.WCF
 
             try
             {
-                RapidSpellChecker scsb = new RapidSpellChecker("<script type=\"text/javascript\" src=\"" + DialogFilesHolder.BASE_DIRECTORY + "/scripts/SpellChecker.js\"></script>");
+                RapidSpellChecker checker = new RapidSpellChecker("<script type=\"text/javascript\" src=\"" + DialogFilesHolder.BASE_DIRECTORY + "/scripts/SpellChecker.js\"></script>");
 
                 if (userDictionary != null && userDictionary.IsValid())
                 {
-                    scsb.SetUserDictionary(userDictionary);
+                    checker.SetUserDictionary(userDictionary);
                     if (Word.ToLower().IndexOf("<script") > -1 || Word.ToLower().IndexOf("<img") > -1 || Word.ToLower().IndexOf("<link") > -1)
                     {
                         throw new ApplicationException("Invalid Character Entered.");
                     }
-                    scsb.AddWord(Word);
+                    checker.AddWord(Word);
                     UserDictionaryFile = "";
                 }
                 else if (!UserDictionaryFile.Equals(""))
                 {
-                    scsb.SetUserDictionary(UserDictionaryFile);
+                    checker.SetUserDictionary(UserDictionaryFile);
                     if (Word.ToLower().IndexOf("<script") > -1 || Word.ToLower().IndexOf("<img") > -1 || Word.ToLower().IndexOf("<link") > -1)
                     {
                         throw new ApplicationException("Invalid Character Entered.");
                     }
-                    scsb.AddWord(Word);
+                    checker.AddWord(Word);
                 }
 
                 return true;

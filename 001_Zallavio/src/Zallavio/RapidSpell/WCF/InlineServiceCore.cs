@@ -94,32 +94,32 @@ namespace Zallavio.RapidSpell.WCF
                             jsParametersArray.Add(item.ParameterName, item.ParameterValue);
                         }
 
-                        StringBuilder _html = new StringBuilder();
+                        StringBuilder html = new StringBuilder();
 
-                        RapidSpellChecker scs = new RapidSpellChecker("<script type=\"text/javascript\" src=\"" + DialogFilesHolder.BASE_DIRECTORY + "/scripts/SpellChecker.js\"></script>");
+                        RapidSpellChecker checker = new RapidSpellChecker("<script type=\"text/javascript\" src=\"" + DialogFilesHolder.BASE_DIRECTORY + "/scripts/SpellChecker.js\"></script>");
 
-                        SpellCheckHelper.ApplySpellCheckerSettings(jsParametersArray, scs, null, null, passedInCookies, false, LanguageType.ENGLISH, false, LanguageType.ENGLISH, objectProvider);
+                        SpellCheckHelper.ApplySpellCheckerSettings(jsParametersArray, checker, null, null, passedInCookies, false, LanguageType.ENGLISH, false, LanguageType.ENGLISH, objectProvider);
 
                         if (userDictionary != null)
                         {
-                            scs.SetUserDictionary(userDictionary);
+                            checker.SetUserDictionary(userDictionary);
                         }
                         else if (objectProvider != null) {
                             UserDictionary textDictionary = objectProvider.GetUserDictionary(jsParametersArray["GuiLanguage"]);
                             if (textDictionary != null)
                             {
-                                scs.SetUserDictionary(textDictionary);
+                                checker.SetUserDictionary(textDictionary);
                             }
                         }
 
-                        ArrayList exclusionsDictArray = new ArrayList();
+                        ArrayList duplicateSuggestions = new ArrayList();
 
-                        exclusionsDictArray.Add(RapidSpell.Properties.Resources.ServerList_Account);
+                        duplicateSuggestions.Add(RapidSpell.Properties.Resources.DuplicateWordSuggestion);
 
 
                         List<BadWordWrapper> returnList = new List<BadWordWrapper>();
 
-                        SpellCheckHelper.ProcessBadWords(jsParametersArray, _html, scs, jsParametersArray["cmd_CheckGrammarPretty"].ToLower() == "true", exclusionsDictArray, SuggestionMenuActivationType.SingleClick, returnList, false);
+                        SpellCheckHelper.ProcessBadWords(jsParametersArray, html, checker, jsParametersArray["cmd_CheckGrammarPretty"].ToLower() == "true", duplicateSuggestions, SuggestionMenuActivationType.SingleClick, returnList, false);
 
 
                         returnVal[pc] = returnList.ToArray();
