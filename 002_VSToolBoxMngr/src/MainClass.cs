@@ -35,19 +35,19 @@ namespace VSToolBoxMngr
             }
             // With no second argument, both 2002 and 2003 are tried. Otherwise args[1] is a
             // '|'-separated list of version suffixes, for example "7.0|7.1|8.0".
-            string[] restOfArgs = new string[2] { "7", "7.1" };
+            string[] versions = new string[2] { "7", "7.1" };
             if (args.Length > 1)
-                restOfArgs = args[1].Split('|');
+                versions = args[1].Split('|');
             // Every "7.0" entry becomes "7" because the ProgID and GetEnvironmentName both use
             // "VisualStudio.DTE.7", so "7.0" would not resolve.
-            for (int v = 0; v < restOfArgs.Length; v++)
-                if (restOfArgs[v] == "7.0")
-                    restOfArgs[v] = "7";
+            for (int v = 0; v < versions.Length; v++)
+                if (versions[v] == "7.0")
+                    versions[v] = "7";
             string assemblyPath = args[0];
             string tabName = GetTabName(assemblyPath);
             Console.WriteLine("Adding controls to the Toolbox (please be patient);");
-            foreach (string restOfArg in restOfArgs)
-                AddToolBoxItems(tabName, assemblyPath, "VisualStudio.DTE." + restOfArg);
+            foreach (string version in versions)
+                AddToolBoxItems(tabName, assemblyPath, "VisualStudio.DTE." + version);
 		} // Main
 
         static void AddToolBoxItems(
@@ -68,9 +68,7 @@ namespace VSToolBoxMngr
                     Console.WriteLine(GetEnvironmentName(dteTypeString));
 
                     // Attempt to open the version
-                    object dteObject = Activator.CreateInstance(dteType, true);
-
-                    EnvDTE.DTE dte = (EnvDTE.DTE)dteObject;
+                    EnvDTE.DTE dte = (EnvDTE.DTE)Activator.CreateInstance(dteType, true);
                     EnvDTE.Windows windows;
                     // Both 2002/2003 ProgIDs take this branch: "VisualStudio.DTE.7.1" matches
                     // "7.", and the plain "VisualStudio.DTE.7" has no "7." so it is caught by the
@@ -83,7 +81,7 @@ namespace VSToolBoxMngr
                         {
                             // On failure, the same object is cast to DTEClass to reach the Windows
                             // collection.
-                            windows = ((_DTE)dte).Windows;
+                            windows = dte.Windows;
                         }
                         catch
                         {
@@ -128,7 +126,7 @@ namespace VSToolBoxMngr
                             // The toolbox is made visible and the tab activated before items are
                             // added, because adding works against the active tab.
                             toolboxWindow.Visible = true;                        
-                            ((_DTE)toolboxWindow.DTE).ExecuteCommand("View.PropertiesWindow","");
+                            toolboxWindow.DTE.ExecuteCommand("View.PropertiesWindow","");
                             newTab.Activate();
 
                             // Select the first item before the add so the new items will go
@@ -156,8 +154,8 @@ namespace VSToolBoxMngr
                         {
                             try
                             {
-                                if (dte != null) ((_DTE)dte).Quit();
-                                if (dte != null) ((_DTE)dte).Quit();
+                                if (dte != null) dte.Quit();
+                                if (dte != null) dte.Quit();
                             }
                             catch { }
                         }
@@ -228,7 +226,7 @@ namespace VSToolBoxMngr
                                 // install controls
                                 try
                                 {
-                                    ((_DTE)dte).ExecuteCommand("Tools.InstallCommunityControls", "");
+                                    dte.ExecuteCommand("Tools.InstallCommunityControls", "");
                                 }
                                 catch (Exception)
                                 {
@@ -252,8 +250,8 @@ namespace VSToolBoxMngr
                         {
                             try
                             {
-                                if (dte != null) ((_DTE)dte).Quit();
-                                if (dte != null) ((_DTE)dte).Quit();
+                                if (dte != null) dte.Quit();
+                                if (dte != null) dte.Quit();
                             }
                             catch { }
                         }
@@ -314,7 +312,7 @@ namespace VSToolBoxMngr
                     else
                     {
                         // Neither branch knows this version: quit the IDE that was started.
-                        ((_DTE)dte).Quit();
+                        dte.Quit();
                     }
                 }
             }
@@ -379,11 +377,11 @@ namespace VSToolBoxMngr
             }
             if (found)
             {
-                string successfulInstallationMessage =
+                string message =
                     "Visual Studio is running. Please stop all instances of devenv.exe";
                 string title = "Visual Studio must be stopped.";
                 return MessageBox.Show(
-                    successfulInstallationMessage,
+                    message,
                     title,
                     MessageBoxButtons.RetryCancel);                    
             }
