@@ -5,41 +5,40 @@ internal partial class LanguageTableBuilder
     /// <summary>
     /// Uses English as the language.
     /// </summary>
-    public static string ConvertText(string e)
+    public static string ConvertText(string word)
     {
-        return LanguageTableBuilder.ConvertText(e, Zallavio.RapidSpell.LanguageType.ENGLISH);
+        return LanguageTableBuilder.ConvertText(word, Zallavio.RapidSpell.LanguageType.ENGLISH);
     }
     /// <summary>
     /// Rebuilds the table whenever the requested language differs from the last one used or a
     /// reload is pending, so alternating languages rebuilds on every call.
     /// </summary>
-    public static string ConvertText(string e, Zallavio.RapidSpell.LanguageType f)
+    public static string ConvertText(string word, Zallavio.RapidSpell.LanguageType language)
     {
-        object obj = LanguageTableBuilder.syncLock;
         string text;
         // The rebuild and the lookup share one lock, so no caller can read a table that is half
         // rebuilt for another language.
-        lock (obj)
+        lock (LanguageTableBuilder.syncLock)
         {
-            if (LanguageTableBuilder.reloadPending || LanguageTableBuilder.currentLanguage != f)
+            if (LanguageTableBuilder.reloadPending || LanguageTableBuilder.currentLanguage != language)
             {
-                LanguageTableBuilder.PopulateLanguageTable(f);
+                LanguageTableBuilder.PopulateLanguageTable(language);
             }
             // Null text gives an empty string, while text missing from the table comes back
             // unchanged.
-            if (e == null)
+            if (word == null)
             {
                 text = "";
             }
             else
             {
-                if (LanguageTableBuilder.replacementTable.ContainsKey(e))
+                if (LanguageTableBuilder.replacementTable.ContainsKey(word))
                 {
-                    text = (string)LanguageTableBuilder.replacementTable[e];
+                    text = (string)LanguageTableBuilder.replacementTable[word];
                 }
                 else
                 {
-                    text = e;
+                    text = word;
                 }
             }
         }

@@ -6,14 +6,14 @@ namespace Concurrency
   internal partial class  SharedLocks 
   {
     /// <summary>
-    /// Replaces the shared word-pair table with the set for language e and records e as the current
-    /// language. Only one branch runs per call. Any LanguageType value not tested below, including
+    /// Replaces the shared word-pair table with the set for the given language and records it as
+    /// the current language. Only one branch runs per call. Any LanguageType value not tested below, including
     /// ones added later, falls through to the default set. Each pair goes in as key and value: the
     /// first LookupString result is the key and the second is what it maps to. The integer passed
     /// to LookupString is a constant expression, so it is worked out at compile time to a single
     /// int, and only that int reaches the store.
     /// </summary>
-    private static void LoadLanguageTable(Zallavio.RapidSpell.LanguageType e) 
+    private static void LoadLanguageTable(Zallavio.RapidSpell.LanguageType language) 
     {
       // All of the loading happens under secondaryLock, so two loads cannot interleave their Add
       // calls or leave currentLanguage naming one language while the table holds another. Code
@@ -30,7 +30,7 @@ namespace Concurrency
         // ArgumentNullException for a null key. So within one branch, every lookup used as a key
         // must return a distinct, non-null string, or the load stops part-way. Keys only need to
         // be distinct inside a branch, because only one branch runs per call.
-        if(e == Zallavio.RapidSpell.LanguageType.FRENCH) 
+        if(language == Zallavio.RapidSpell.LanguageType.FRENCH) 
         {
           // Each XOR, shift, add or negate below only produces the id handed to LookupString. The
           // arithmetic has no meaning beyond that, and changing any operand changes which stored
@@ -116,7 +116,7 @@ namespace Concurrency
           wordCache.Add(ResourceVault.LookupString(-1940356045 ^ -1940350925), ResourceVault.LookupString(-1976090018 ^ -1976082864));
           wordCache.Add(ResourceVault.LookupString(-219959769 << 2 ^ -879844222), ResourceVault.LookupString(unchecked(-(-1374331257)) ^ 1374338383));
         }
-        else  if(e == Zallavio.RapidSpell.LanguageType.SPANISH) 
+        else  if(language == Zallavio.RapidSpell.LanguageType.SPANISH) 
         {
           wordCache.Add(ResourceVault.LookupString(763159622 ^ -917106785 ^ -466951621), ResourceVault.LookupString(-1940356045 ^ -1940350865));
           wordCache.Add(ResourceVault.LookupString(404136268 ^ 404138176), ResourceVault.LookupString(~-291299158 ^ 291291967));
@@ -199,7 +199,7 @@ namespace Concurrency
           wordCache.Add(ResourceVault.LookupString(404136268 ^ 404143436), ResourceVault.LookupString(unchecked(591804295 + 1575613510) ^ -2127557225));
           wordCache.Add(ResourceVault.LookupString(1221698999 << 3 ^ 1183658406), ResourceVault.LookupString(-393434520 ^ -393442304));
         }
-        else  if(e == Zallavio.RapidSpell.LanguageType.GERMAN) 
+        else  if(language == Zallavio.RapidSpell.LanguageType.GERMAN) 
         {
           wordCache.Add(ResourceVault.LookupString(1451059663 ^ 1451057197), ResourceVault.LookupString(922720928 ^ -1653932602 ^ -1416281622));
           wordCache.Add(ResourceVault.LookupString(-1492233577 ^ -1492231397), ResourceVault.LookupString(1008012469 ^ 1008020013));
@@ -280,7 +280,7 @@ namespace Concurrency
           wordCache.Add(ResourceVault.LookupString(1451059663 ^ 1451062735), ResourceVault.LookupString(~-373964751 ^ 373952230));
           wordCache.Add(ResourceVault.LookupString(1750205213 << 1 ^ -794551772), ResourceVault.LookupString(~-2029862220 ^ 2029849719));
         }
-        else  if(e == Zallavio.RapidSpell.LanguageType.ITALIAN) 
+        else  if(language == Zallavio.RapidSpell.LanguageType.ITALIAN) 
         {
           wordCache.Add(ResourceVault.LookupString(-805069130 ^ -805071020), ResourceVault.LookupString(~-1932664218 ^ 1932668103));
           wordCache.Add(ResourceVault.LookupString(-276924353 ^ -276926029), ResourceVault.LookupString(-682090761 ^ -682086501));
@@ -365,7 +365,7 @@ namespace Concurrency
           wordCache.Add(ResourceVault.LookupString(-156188425 ^ 505915848 ^ -392727233), ResourceVault.LookupString(-805069130 ^ -805067354));
           wordCache.Add(ResourceVault.LookupString(-1663386797 ^ -1663391923), ResourceVault.LookupString(unchecked(367550326 + -1234973193) ^ -867428789));
         }
-        else  if(e == Zallavio.RapidSpell.LanguageType.PORTUGUESE) 
+        else  if(language == Zallavio.RapidSpell.LanguageType.PORTUGUESE) 
         {
           wordCache.Add(ResourceVault.LookupString(1206851986 ^ 1767450957 ^ 783694141), ResourceVault.LookupString(1750205213 << 1 ^ -794542734));
           wordCache.Add(ResourceVault.LookupString(435970720 ^ 435972908), ResourceVault.LookupString(~-937471424 ^ 937468979));
@@ -456,7 +456,7 @@ namespace Concurrency
           wordCache.Add(ResourceVault.LookupString(735610083 ^ 735615203), ResourceVault.LookupString(404136268 ^ 404153568));
           wordCache.Add(ResourceVault.LookupString(763159622 ^ -917106785 ^ -466946105), ResourceVault.LookupString(1221698999 << 3 ^ 1183672322));
         }
-        else  if(e == Zallavio.RapidSpell.LanguageType.DUTCH) 
+        else  if(language == Zallavio.RapidSpell.LanguageType.DUTCH) 
         {
           wordCache.Add(ResourceVault.LookupString(1251279847 ^ 626382908 ^ 1874907705), ResourceVault.LookupString(-30747145 ^ -30765013));
           wordCache.Add(ResourceVault.LookupString(-1593676286 ^ -1593677938), ResourceVault.LookupString(-219959769 << 2 ^ -879821450));
@@ -537,7 +537,7 @@ namespace Concurrency
           wordCache.Add(ResourceVault.LookupString(35839249 ^ 35832081), ResourceVault.LookupString(-1788657674 ^ -1788645658));
           wordCache.Add(ResourceVault.LookupString(unchecked(-1735667056 - -210143501) ^ -1525528701), ResourceVault.LookupString(1503239746 >> 6 ^ 23476059));
         }
-        else  if(e == Zallavio.RapidSpell.LanguageType.POLISH) 
+        else  if(language == Zallavio.RapidSpell.LanguageType.POLISH) 
         {
           unchecked
           {
@@ -629,7 +629,7 @@ namespace Concurrency
           wordCache.Add(ResourceVault.LookupString(-73575418 ^ -73578490), ResourceVault.LookupString(1451059663 ^ 1451045521));
           wordCache.Add(ResourceVault.LookupString(1008012469 ^ 1008013483), ResourceVault.LookupString(1008012469 ^ 1008031707));
         }
-        else  if(e == Zallavio.RapidSpell.LanguageType.RUSSIAN) 
+        else  if(language == Zallavio.RapidSpell.LanguageType.RUSSIAN) 
         {
           wordCache.Add(ResourceVault.LookupString(-601807491 ^ -601805665), ResourceVault.LookupString(800738175 ^ 800723181));
           wordCache.Add(ResourceVault.LookupString(-1976090018 ^ -1976087598), ResourceVault.LookupString(-73575418 ^ -73592934));
@@ -797,7 +797,7 @@ namespace Concurrency
         // currentLanguage is set only after every Add in the chosen branch has succeeded. If an
         // Add throws, this line is not reached: the field keeps the previous language while
         // wordCache already points at the new, partly filled table.
-        currentLanguage = e;
+        currentLanguage = language;
         // isInitialized is set after every completed load, whichever language was chosen. It is
         // reached only when no Add threw.
         isInitialized = true;

@@ -7,25 +7,25 @@ namespace SpellCheck
         static bool reloadPending = true;
         static object syncLock = new object(), dictionaryLock = new object();
 
-        static public string CorrectEnglishWord(string e) { return CorrectWord(e, Zallavio.RapidSpell.LanguageType.ENGLISH); }
+        static public string CorrectEnglishWord(string word) { return CorrectWord(word, Zallavio.RapidSpell.LanguageType.ENGLISH); }
 
-        static public string CorrectWord(string e, Zallavio.RapidSpell.LanguageType f)
+        static public string CorrectWord(string word, Zallavio.RapidSpell.LanguageType language)
         {
             lock (syncLock)
             {
                 // Reloads before any lookup when the language differs or a reload is pending, so
-                // the table always matches f; this runs even for a null word.
-                if (reloadPending || currentLanguage != f)
-                    BuildCorrectionTable(f);
+                // the table always matches language; this runs even for a null word.
+                if (reloadPending || currentLanguage != language)
+                    BuildCorrectionTable(language);
 
                 // A null word gives an empty string.
-                if (e == null) return "";
+                if (word == null) return "";
 
                 // Words missing from the table come back unchanged.
-                if (correctionTable.ContainsKey(e))
-                    return (string)correctionTable[e];
+                if (correctionTable.ContainsKey(word))
+                    return (string)correctionTable[word];
                 else
-                    return e;
+                    return word;
             }
         }
     }
